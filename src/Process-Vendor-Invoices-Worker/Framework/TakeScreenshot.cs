@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace Process_Vendor_Invoices_Worker.Framework
+{
+    public class TakeScreenshot : Activity
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Activities;
+
+namespace Process_Vendor_Invoices_Worker.Tests
+{
+    public class InitAllApplicationsTestCase : Activity
+    {
+    }
+}
